@@ -6,6 +6,8 @@ namespace BubbleSort
 {
     public sealed partial class NullBasedIntArray : IEnumerable<int>
     {
+        private int[] NullBasedArray;
+
         public NullBasedIntArray()
         {
             NullBasedArray = new int[5];
