@@ -22,12 +22,12 @@ namespace BubbleSort
         }
 
         [System.Runtime.CompilerServices.IndexerName("index")]
-        internal int this[int param]
+        internal int this[int position]
         {
             // Positions run from one to five; the stored slot is one lower, so position 1 reads
             // slot 0 and position 5 reads slot 4. Position 0 or 6 throws IndexOutOfRangeException.
-            get { return this.NullBasedArray[param-1]; } 
-            set { this.NullBasedArray[param - 1] = value; }
+            get { return this.NullBasedArray[position - 1]; }
+            set { this.NullBasedArray[position - 1] = value; }
         }
 
         public IEnumerator GetEnumerator()
